@@ -2,9 +2,6 @@
  * Turns one file, given by name, into an array of Target objects.
  */
 using ATSIICore.Targets;
-using Translation;
-using XRite.Action.Event;
-using XRite.UI.Message.Element;
 
 namespace TargetLibrary.Import
 {
